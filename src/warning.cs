@@ -24,6 +24,7 @@ public class warning : MonoBehaviour
                 else
                 {
                     flyingCamera.currentMount = flyingCamera.alltarget[PlayerPrefs.GetInt("UINumber")];
+                    warnig.SetActive(false);
                 }
             }
         }
